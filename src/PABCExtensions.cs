@@ -66,6 +66,14 @@ namespace __RedirectIOMode
 
 namespace __RedirectIOMode_implementation______
 {
+	[RedirectIOModeImplementationAttribute]
+	public class __RedirectIOMode_implementation______
+	{
+		public static void Initialize()
+		{
+		}
+	}
+	
 	public class RedirectIOModeImplementationAttribute : System.Attribute
 	{
 		public RedirectIOModeImplementationAttribute()
