@@ -115,15 +115,13 @@ namespace MultiArray
             // The loops check the start against the limit once, then break on reaching the limit
             // instead of stepping past it. That leaves RowIndex and ColumnIndex equal to the limit
             // (4) afterwards, not limit + 1.
-            var rowsLimit = Rows;
             RowIndex = 1;
-            if ((RowIndex <= rowsLimit))
+            if ((RowIndex <= Rows))
             {
                 while (true)
                 {
-                    var columnsLimit = Columns;
                     ColumnIndex = 1;
-                    if ((ColumnIndex <= columnsLimit))
+                    if ((ColumnIndex <= Columns))
                     {
                         while (true)
                         {
@@ -133,14 +131,14 @@ namespace MultiArray
                             MainDiagonal[RowIndex].NullBasedArray[ColumnIndex - 1] = 0;
                             SideDiagonal[RowIndex].NullBasedArray[ColumnIndex - 1] = 0;
                             LowerTriangle[RowIndex].NullBasedArray[ColumnIndex - 1] = 0;
-                            if ((ColumnIndex >= columnsLimit))
+                            if ((ColumnIndex >= Columns))
                             {
                                 break;
                             }
                             ++ColumnIndex;
                         }
                     }
-                    if ((RowIndex >= rowsLimit))
+                    if ((RowIndex >= Rows))
                     {
                         break;
                     }
@@ -152,14 +150,13 @@ namespace MultiArray
             // The diagonal loop is bounded by Columns but indexes rows by RowIndex. That works
             // only while Rows equals Columns (both 4). If they differ, RowIndex runs past one
             // dimension.
-            var mainLimit = Columns;
             RowIndex = 1;
-            if ((RowIndex <= mainLimit))
+            if ((RowIndex <= Columns))
             {
                 while (true)
                 {
                     MainDiagonal[RowIndex].NullBasedArray[RowIndex - 1] = 1;
-                    if ((RowIndex >= mainLimit))
+                    if ((RowIndex >= Columns))
                     {
                         break;
                     }
@@ -168,20 +165,18 @@ namespace MultiArray
             }
             // Print only after the fill loop has finished, so the output shows the table's final
             // contents.
-            var mainRows = Rows;
             RowIndex = 1;
-            if ((RowIndex <= mainRows))
+            if ((RowIndex <= Rows))
             {
                 while (true)
                 {
-                    var mainColumns = Columns;
                     ColumnIndex = 1;
-                    if ((ColumnIndex <= mainColumns))
+                    if ((ColumnIndex <= Columns))
                     {
                         while (true)
                         {
                             PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.FormatValue(MainDiagonal[RowIndex].NullBasedArray[ColumnIndex - 1], 3));
-                            if ((ColumnIndex >= mainColumns))
+                            if ((ColumnIndex >= Columns))
                             {
                                 break;
                             }
@@ -189,7 +184,7 @@ namespace MultiArray
                         }
                     }
                     PABCSystem.PABCSystem.Writeln();
-                    if ((RowIndex >= mainRows))
+                    if ((RowIndex >= Rows))
                     {
                         break;
                     }
@@ -199,9 +194,8 @@ namespace MultiArray
             PABCSystem.PABCSystem.Writeln();
             PABCSystem.PABCSystem.Writeln("Двумерный массив с элементами побочной диагонали:");
             PABCSystem.PABCSystem.Writeln();
-            var sideLimit = Columns;
             RowIndex = 1;
-            if ((RowIndex <= sideLimit))
+            if ((RowIndex <= Columns))
             {
                 while (true)
                 {
@@ -209,27 +203,25 @@ namespace MultiArray
                     // - r). Row 1 fills index 3 and row 4 fills index 0. The 5 must change
                     // together with Columns, or the indices leave the 4-slot row.
                     SideDiagonal[RowIndex].NullBasedArray[(5 - RowIndex) - 1] = 1;
-                    if ((RowIndex >= sideLimit))
+                    if ((RowIndex >= Columns))
                     {
                         break;
                     }
                     ++RowIndex;
                 }
             }
-            var sideRows = Rows;
             RowIndex = 1;
-            if ((RowIndex <= sideRows))
+            if ((RowIndex <= Rows))
             {
                 while (true)
                 {
-                    var sideColumns = Columns;
                     ColumnIndex = 1;
-                    if ((ColumnIndex <= sideColumns))
+                    if ((ColumnIndex <= Columns))
                     {
                         while (true)
                         {
                             PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.FormatValue(SideDiagonal[RowIndex].NullBasedArray[ColumnIndex - 1], 3));
-                            if ((ColumnIndex >= sideColumns))
+                            if ((ColumnIndex >= Columns))
                             {
                                 break;
                             }
@@ -237,7 +229,7 @@ namespace MultiArray
                         }
                     }
                     PABCSystem.PABCSystem.Writeln();
-                    if ((RowIndex >= sideRows))
+                    if ((RowIndex >= Rows))
                     {
                         break;
                     }
@@ -247,50 +239,46 @@ namespace MultiArray
             PABCSystem.PABCSystem.Writeln();
             PABCSystem.PABCSystem.Writeln("Двумерный массив с элементами главной диагонали и элементами под ней:");
             PABCSystem.PABCSystem.Writeln();
-            var lowerLimit = Columns;
             RowIndex = 1;
-            if ((RowIndex <= lowerLimit))
+            if ((RowIndex <= Columns))
             {
                 while (true)
                 {
                     // Column count tracks the row number, so row r gets ones in columns 1..r. Row
                     // 1 gets one cell and row 4 gets four, for 10 ones in all. Cells above the
                     // diagonal keep the zero from the clearing pass.
-                    var rowEnd = RowIndex;
                     ColumnIndex = 1;
-                    if ((ColumnIndex <= rowEnd))
+                    if ((ColumnIndex <= RowIndex))
                     {
                         while (true)
                         {
                             LowerTriangle[RowIndex].NullBasedArray[ColumnIndex - 1] = 1;
-                            if ((ColumnIndex >= rowEnd))
+                            if ((ColumnIndex >= RowIndex))
                             {
                                 break;
                             }
                             ++ColumnIndex;
                         }
                     }
-                    if ((RowIndex >= lowerLimit))
+                    if ((RowIndex >= Columns))
                     {
                         break;
                     }
                     ++RowIndex;
                 }
             }
-            var lowerRows = Rows;
             RowIndex = 1;
-            if ((RowIndex <= lowerRows))
+            if ((RowIndex <= Rows))
             {
                 while (true)
                 {
-                    var lowerColumns = Columns;
                     ColumnIndex = 1;
-                    if ((ColumnIndex <= lowerColumns))
+                    if ((ColumnIndex <= Columns))
                     {
                         while (true)
                         {
                             PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.FormatValue(LowerTriangle[RowIndex].NullBasedArray[ColumnIndex - 1], 3));
-                            if ((ColumnIndex >= lowerColumns))
+                            if ((ColumnIndex >= Columns))
                             {
                                 break;
                             }
@@ -298,7 +286,7 @@ namespace MultiArray
                         }
                     }
                     PABCSystem.PABCSystem.Writeln();
-                    if ((RowIndex >= lowerRows))
+                    if ((RowIndex >= Rows))
                     {
                         break;
                     }
