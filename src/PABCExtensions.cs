@@ -353,7 +353,7 @@ namespace MultiArray
         /// </summary>
         public IntRowA()
         {
-            NullBasedArray = new int[4];
+            NullBasedArray = new int[MultiArray.Columns];
         }
         
         /// <summary>
@@ -362,7 +362,7 @@ namespace MultiArray
         public IntRowA Clone()
         {
             var __result = new IntRowA();
-            Array.Copy(NullBasedArray, __result.NullBasedArray, 4);
+            Array.Copy(NullBasedArray, __result.NullBasedArray, MultiArray.Columns);
             return __result;
         }
         
@@ -404,7 +404,7 @@ namespace MultiArray
         {
             {
                 var i = 0;
-                while ((i < 4))
+                while ((i < MultiArray.Columns))
                 {
                     if ((a.NullBasedArray[i] != b.NullBasedArray[i]))
                     {
@@ -424,7 +424,7 @@ namespace MultiArray
         {
             {
                 var i = 0;
-                while ((i < 4))
+                while ((i < MultiArray.Columns))
                 {
                     if ((a.NullBasedArray[i] != b.NullBasedArray[i]))
                     {
@@ -449,13 +449,13 @@ namespace MultiArray
         /// </summary>
         public IntRowB()
         {
-            NullBasedArray = new int[4];
+            NullBasedArray = new int[MultiArray.Columns];
         }
         
         public IntRowB Clone()
         {
             var __result = new IntRowB();
-            Array.Copy(NullBasedArray, __result.NullBasedArray, 4);
+            Array.Copy(NullBasedArray, __result.NullBasedArray, MultiArray.Columns);
             return __result;
         }
         
@@ -490,7 +490,7 @@ namespace MultiArray
         {
             {
                 var i = 0;
-                while ((i < 4))
+                while ((i < MultiArray.Columns))
                 {
                     if ((a.NullBasedArray[i] != b.NullBasedArray[i]))
                     {
@@ -506,7 +506,7 @@ namespace MultiArray
         {
             {
                 var i = 0;
-                while ((i < 4))
+                while ((i < MultiArray.Columns))
                 {
                     if ((a.NullBasedArray[i] != b.NullBasedArray[i]))
                     {
@@ -531,13 +531,13 @@ namespace MultiArray
         /// </summary>
         public IntRowC()
         {
-            NullBasedArray = new int[4];
+            NullBasedArray = new int[MultiArray.Columns];
         }
         
         public IntRowC Clone()
         {
             var __result = new IntRowC();
-            Array.Copy(NullBasedArray, __result.NullBasedArray, 4);
+            Array.Copy(NullBasedArray, __result.NullBasedArray, MultiArray.Columns);
             return __result;
         }
         
@@ -572,7 +572,7 @@ namespace MultiArray
         {
             {
                 var i = 0;
-                while ((i < 4))
+                while ((i < MultiArray.Columns))
                 {
                     if ((a.NullBasedArray[i] != b.NullBasedArray[i]))
                     {
@@ -588,7 +588,7 @@ namespace MultiArray
         {
             {
                 var i = 0;
-                while ((i < 4))
+                while ((i < MultiArray.Columns))
                 {
                     if ((a.NullBasedArray[i] != b.NullBasedArray[i]))
                     {
