@@ -614,10 +614,10 @@ public class ModuleInfoAttribute: System.Attribute
     /// <summary>
     /// Stores the first argument in count and the second in Namespace.
     /// </summary>
-    public ModuleInfoAttribute(int Names_Amount, string record_name)
+    public ModuleInfoAttribute(int count, string namespaceName)
     {
-        this.count = Names_Amount;
-        this.Namespace = record_name;
+        this.count = count;
+        this.Namespace = namespaceName;
     }
 }
 
